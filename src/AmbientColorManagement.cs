@@ -22,7 +22,7 @@ public class AmbientColorManagement : MonoBehaviour
 	void Update()
 	{
 		// Outside the range nothing is reset; settings keep their last values.
-		if(Vector3.Distance(target.transform.position, transform.position) <= range)
+		if(Vector3.Distance(target.position, transform.position) <= range)
 		{
 			// Each frame closes speed*deltaTime of the remaining gap (speed 2 at 60 fps ≈ 3.3%),
 			// easing without arriving; a factor of 1 or more snaps.

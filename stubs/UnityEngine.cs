@@ -19,7 +19,6 @@ namespace UnityEngine
 	public class Transform
 	{
 		public Vector3 position;
-		public Transform transform => this;
 		public static implicit operator bool(Transform t) => t is not null;
 	}
 	public class MonoBehaviour
