@@ -8,9 +8,20 @@ namespace UnityEngine
 	{
 		public static Color Lerp(Color a, Color b, float t) => new(Mathf.Lerp(a.r, b.r, t), Mathf.Lerp(a.g, b.g, t), Mathf.Lerp(a.b, b.b, t));
 	}
-	public static class Mathf { public static float Lerp(float a, float b, float t) => a + (b - a) * Math.Clamp(t, 0, 1); }
-	public static class RenderSettings { public static bool fog; public static Color fogColor, ambientLight; public static float fogDensity; }
-	public static class Time { public static float deltaTime; }
+	public static class Mathf
+	{
+		public static float Lerp(float a, float b, float t) => a + (b - a) * Math.Clamp(t, 0, 1);
+	}
+	public static class RenderSettings
+	{
+		public static bool fog;
+		public static Color fogColor, ambientLight;
+		public static float fogDensity;
+	}
+	public static class Time
+	{
+		public static float deltaTime;
+	}
 	public static class Gizmos
 	{
 		public static Color color;
@@ -26,5 +37,8 @@ namespace UnityEngine
 		public Transform transform = new();
 		public void SendMessage(string name) => GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
 	}
-	public class Camera : MonoBehaviour { public static Camera main = new(); }
+	public class Camera : MonoBehaviour
+	{
+		public static Camera main = new();
+	}
 }
